@@ -1,0 +1,86 @@
+using HarmonyLib;
+using System.Reflection.Emit;
+using System.Runtime.CompilerServices;
+using UnityEngine;
+using Unity;
+using BepInEx.Logging;
+
+namespace LethalLethalizer.Patches
+{
+/// <summary>
+/// Patches the EnemyAI base Start, so this runs once for every enemy as it starts.
+/// </summary>
+[HarmonyPatch(typeof(EnemyAI))]
+internal class MobSomethingPatch
+{
+
+    internal static ManualLogSource mls;
+    [HarmonyPostfix]
+    [HarmonyPatch("Start")]
+
+    static void Postfix(EnemyAI __instance)
+    {
+        // Defaults for every enemy. The name checks below override some of them, so they must stay
+        // after this block.
+        __instance.enemyType.MaxCount = 6;
+        __instance.enemyType.canDie = true;
+        __instance.enemyType.doorSpeedMultiplier = 3;
+        __instance.enemyType.PowerLevel = 1;
+        __instance.enemyType.canBeStunned = false;
+        __instance.enemyType.spawningDisabled = false;
+        __instance.enemyHP = 8;
+
+        // Names must match exactly; any other name keeps only the defaults above.
+        if (__instance.name == "DressGirl")
+        {
+            __instance.enemyType.MaxCount = 2;
+            __instance.enemyType.canDie = false;
+        }
+        if (__instance.name == "PufferEnemy")
+        {
+            __instance.enemyType.MaxCount = 2;
+            __instance.enemyType.canDie = false;
+        }
+        if (__instance.name == "Blob")
+        {
+            __instance.enemyType.MaxCount = 4;
+            __instance.enemyType.canDie = false;
+        }
+        if (__instance.name == "SpringMan")
+        {
+            __instance.enemyType.MaxCount = 3;
+            __instance.enemyType.canDie = false;
+        }
+        if (__instance.name == "NutcrackerEnemy")
+        {
+            __instance.enemyType.MaxCount = 4;
+        }
+        if (__instance.name == "Flowerman")
+        {
+            __instance.enemyType.MaxCount = 3;
+            __instance.enemyHP = 15;
+        }
+        if (__instance.name == "MouthDog")
+        {
+            __instance.enemyType.MaxCount = 10;
+            __instance.enemyHP = 50;
+        }
+        if (__instance.name == "ForestGiant")
+        {
+            __instance.enemyType.MaxCount = 4;
+            __instance.enemyType.canDie = false;
+        }
+        if (__instance.name == "SandWorm")
+        {
+            __instance.enemyType.MaxCount = 1;
+            __instance.enemyType.canDie = false;
+        }
+
+        // A new log source is made on every enemy Start. The logged name shows the exact string
+        // the checks above compare against.
+        mls = BepInEx.Logging.Logger.CreateLogSource("GrannyshouseIdontwanttosaty");
+
+        mls.LogInfo(__instance.name);
+    }
+}
+}

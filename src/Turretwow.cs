@@ -1,0 +1,19 @@
+using HarmonyLib;
+using System.Reflection.Emit;
+using Unity;
+
+namespace LethalLethalizer.Patches
+{
+[HarmonyPatch(typeof(Turret))]
+internal class Turretwow
+{
+    [HarmonyPatch("Update")]
+    [HarmonyPostfix]
+    static void Postfix(ref float ___rotationRange, ref float ___rotationSpeed)
+     { 
+        // 360 is a full circle; both values are reapplied after every Update.
+        ___rotationRange = 360;
+        ___rotationSpeed = 50;
+     }
+    }
+}
