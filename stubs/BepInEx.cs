@@ -1,0 +1,44 @@
+// Stand-in for the BepInEx mod loader: the plugin attribute, the plugin base class and a log
+// source that writes to the console.
+using System;
+
+namespace BepInEx
+{
+    [AttributeUsage(AttributeTargets.Class)]
+    public class BepInPlugin : Attribute
+    {
+        public BepInPlugin(string GUID, string Name, string Version)
+        {
+        }
+    }
+
+    public abstract class BaseUnityPlugin : UnityEngine.MonoBehaviour
+    {
+    }
+}
+
+namespace BepInEx.Logging
+{
+    public class ManualLogSource
+    {
+        public ManualLogSource(string sourceName)
+        {
+            SourceName = sourceName;
+        }
+
+        public string SourceName { get; }
+
+        public void LogInfo(object data)
+        {
+            Console.WriteLine($"[Info   :{SourceName}] {data}");
+        }
+    }
+
+    public static class Logger
+    {
+        public static ManualLogSource CreateLogSource(string sourceName)
+        {
+            return new ManualLogSource(sourceName);
+        }
+    }
+}
