@@ -21,16 +21,16 @@ namespace BepInEx.Logging
 {
     public class ManualLogSource
     {
+        private readonly string sourceName;
+
         public ManualLogSource(string sourceName)
         {
-            SourceName = sourceName;
+            this.sourceName = sourceName;
         }
-
-        public string SourceName { get; }
 
         public void LogInfo(object data)
         {
-            Console.WriteLine($"[Info   :{SourceName}] {data}");
+            Console.WriteLine($"[Info   :{sourceName}] {data}");
         }
     }
 
