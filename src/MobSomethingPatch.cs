@@ -30,55 +30,56 @@ internal class MobSomethingPatch
         __instance.enemyType.spawningDisabled = false;
         __instance.enemyHP = 8;
 
-        // Names must match exactly; any other name keeps only the defaults above.
-        if (__instance.name == "DressGirl")
+        // Spawned enemies carry the engine's "(Clone)" suffix, so it is dropped before the names
+        // are compared; any other name keeps only the defaults above.
+        string name = __instance.name.Replace("(Clone)", "");
+        if (name == "DressGirl")
         {
             __instance.enemyType.MaxCount = 2;
             __instance.enemyType.canDie = false;
         }
-        if (__instance.name == "PufferEnemy")
+        if (name == "PufferEnemy")
         {
             __instance.enemyType.MaxCount = 2;
             __instance.enemyType.canDie = false;
         }
-        if (__instance.name == "Blob")
+        if (name == "Blob")
         {
             __instance.enemyType.MaxCount = 4;
             __instance.enemyType.canDie = false;
         }
-        if (__instance.name == "SpringMan")
+        if (name == "SpringMan")
         {
             __instance.enemyType.MaxCount = 3;
             __instance.enemyType.canDie = false;
         }
-        if (__instance.name == "NutcrackerEnemy")
+        if (name == "NutcrackerEnemy")
         {
             __instance.enemyType.MaxCount = 4;
         }
-        if (__instance.name == "Flowerman")
+        if (name == "Flowerman")
         {
             __instance.enemyType.MaxCount = 3;
             __instance.enemyHP = 15;
         }
-        if (__instance.name == "MouthDog")
+        if (name == "MouthDog")
         {
             __instance.enemyType.MaxCount = 10;
             __instance.enemyHP = 50;
         }
-        if (__instance.name == "ForestGiant")
+        if (name == "ForestGiant")
         {
             __instance.enemyType.MaxCount = 4;
             __instance.enemyType.canDie = false;
         }
-        if (__instance.name == "SandWorm")
+        if (name == "SandWorm")
         {
             __instance.enemyType.MaxCount = 1;
             __instance.enemyType.canDie = false;
         }
 
-        // A new log source is made on every enemy Start. The logged name shows the exact string
-        // the checks above compare against.
-        mls = BepInEx.Logging.Logger.CreateLogSource("GrannyshouseIdontwanttosaty");
+        // One log source, made on the first enemy Start and kept for the rest.
+        mls = mls ?? BepInEx.Logging.Logger.CreateLogSource("GrannyshouseIdontwanttosaty");
 
         mls.LogInfo(__instance.name);
     }

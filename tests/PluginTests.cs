@@ -68,7 +68,7 @@ namespace LethalLethalizer.Tests
         [Theory]
         [InlineData("Flowerman", 3, true, 15)]
         [InlineData("DressGirl", 2, false, 8)]
-        [InlineData("Flowerman(Clone)", 6, true, 8)]
+        [InlineData("Flowerman(Clone)", 3, true, 15)]
         public void EnemyStartSetsDefaultsThenTheNamedValues(string name, int maxCount, bool canDie, int hp)
         {
             _ = First.Value;
