@@ -48,7 +48,7 @@ namespace LethalLethalizer
             harmony.PatchAll(typeof(MouthDogPatch));
             harmony.PatchAll(typeof(HangarShipDoorPatch));
             harmony.PatchAll(typeof(CentipedePatch));
-            harmony.PatchAll(typeof(Turretwow));
+            harmony.PatchAll(typeof(TurretPatch));
         }
     }
 }

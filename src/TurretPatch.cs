@@ -5,7 +5,7 @@ using Unity;
 namespace LethalLethalizer.Patches
 {
 [HarmonyPatch(typeof(Turret))]
-internal class Turretwow
+internal class TurretPatch
 {
     [HarmonyPatch("Update")]
     [HarmonyPostfix]
