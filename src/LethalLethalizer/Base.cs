@@ -44,7 +44,7 @@ namespace LethalLethalizer
             harmony.PatchAll(typeof(PufferPatch));
             harmony.PatchAll(typeof(BaboonBirdPatch));
             harmony.PatchAll(typeof(BlobPatch));
-            harmony.PatchAll(typeof(PlayerControllerBPatche));
+            harmony.PatchAll(typeof(PlayerControllerBPatch));
             harmony.PatchAll(typeof(MouthDogPatch));
             harmony.PatchAll(typeof(HangarShipDoorPatch));
             harmony.PatchAll(typeof(CentipedePatch));

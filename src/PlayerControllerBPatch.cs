@@ -6,7 +6,7 @@ using Unity;
 namespace LethalLethalizer.Patches
 {
 [HarmonyPatch(typeof(PlayerControllerB))]
-internal class PlayerControllerBPatche
+internal class PlayerControllerBPatch
 {
     [HarmonyPatch("Update")]
     [HarmonyPostfix]
