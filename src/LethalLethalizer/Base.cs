@@ -36,7 +36,7 @@ namespace LethalLethalizer
             harmony.PatchAll(typeof(Base));
             // Classes are patched one by one, so a new patch class must be added to this list.
             harmony.PatchAll(typeof(RoundManagerPatch));
-            harmony.PatchAll(typeof(MobSomethingPatch));
+            harmony.PatchAll(typeof(EnemyAIPatch));
             harmony.PatchAll(typeof(CrawlerPatch));
             harmony.PatchAll(typeof(HoarderBugPatch));
             harmony.PatchAll(typeof(FlowermanPatch));

@@ -11,7 +11,7 @@ namespace LethalLethalizer.Patches
 /// Patches the EnemyAI base Start, so this runs once for every enemy as it starts.
 /// </summary>
 [HarmonyPatch(typeof(EnemyAI))]
-internal class MobSomethingPatch
+internal class EnemyAIPatch
 {
 
     internal static ManualLogSource mls;
